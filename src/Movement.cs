@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class Movement : MonoBehaviour
+{
+    public float speed = 8f;
+    Rigidbody rb;
+    Transform plr;
+    void Start()
+    {
+        rb = GetComponent<Rigidbody>();
+        plr = GetComponent<Transform>();
+    }
+    void Update()
+    {
+        float moveX = Input.GetAxis("Horizontal") * speed * Time.deltaTime;
+        float moveZ = Input.GetAxis("Vertical") * speed * Time.deltaTime;
+        Vector3 movement = new Vector3(moveX, 0f, moveZ);
+
+        // Offset is in world axes, not the character's facing, so turning with the mouse does not
+        // change which way a key moves it.
+        rb.MovePosition(plr.position + movement);
+    }
+}
