@@ -14,10 +14,8 @@ public class Movement : MonoBehaviour
     {
         float moveX = Input.GetAxis("Horizontal") * speed * Time.deltaTime;
         float moveZ = Input.GetAxis("Vertical") * speed * Time.deltaTime;
-        Vector3 movement = new Vector3(moveX, 0f, moveZ);
+        Vector3 movement = plr.rotation * new Vector3(moveX, 0f, moveZ);
 
-        // Offset is in world axes, not the character's facing, so turning with the mouse does not
-        // change which way a key moves it.
         rb.MovePosition(plr.position + movement);
     }
 }
