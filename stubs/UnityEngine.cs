@@ -29,7 +29,7 @@ public static class Time { public static float deltaTime = 0.02f; }
 
 public static class Input
 {
-    public static string[] frame = [];
+    public static string[] frame;
     public static float GetAxis(string name) => float.Parse(frame[Array.IndexOf(["Mouse X", "Horizontal", "Vertical"], name)]);
     public static bool GetKeyDown(KeyCode key) => frame.Contains(key.ToString());
 }
