@@ -27,7 +27,7 @@ public class CameraScript : MonoBehaviour
         {
             // Teleports by writing the transform directly, so it moves regardless of physics; it
             // re-fires every frame while the sphere still overlaps the zone.
-            plr.position = new Vector3((float)-2.774954, (float) 14.89, (float)3.856388);
+            plr.position = new Vector3(-2.774954f, 14.89f, 3.856388f);
         }
         // Jump is allowed only when the 0.4-unit sphere at CheckLayer overlaps the Ground layer;
         // GetKeyDown fires once per press.
